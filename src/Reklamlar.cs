@@ -1,0 +1,31 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class Reklamlar : MonoBehaviour
+{
+    InterstitialAd interstitial;
+
+    void Start()
+    {
+        string appID = "YOUR_ADMOB_APP_ID";
+        MobileAds.Initialize(appID);
+        string adunitIDInters = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        this.interstitial = new InterstitialAd(adunitIDInters);
+        AdRequest request = new AdRequest.Builder().Build();
+        this.interstitial.LoadAd(request);
+    }
+    public void ReklamGoster()
+    {
+        // Does nothing until the single load from Start completes; showing never triggers another
+        // load here.
+        if (this.interstitial.IsLoaded())
+        {
+            this.interstitial.Show();
+        }
+    }
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class TimeReklam : MonoBehaviour
+{
+    private InterstitialAd interstitialAd;
+
+    void Start()
+    {
+        RequestInterstitialAd();
+    }
+
+    void RequestInterstitialAd()
+    {
+        interstitialAd = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
+
+        // Geçiş reklamını yükleyin.
+        AdRequest request = new AdRequest.Builder().Build();
+        interstitialAd.LoadAd(request);
+
+        StartCoroutine(ShowInterstitialAd());
+    }
+
+    /// <summary>
+    /// Runs once per load; if no ad is ready after the wait, no further load or wait follows.
+    /// </summary>
+    IEnumerator ShowInterstitialAd()
+    {
+        // 25 saat (90000 saniye) bekle.
+        yield return new WaitForSeconds(90000f);
+
+        // Geçiş reklamını gösterin ve yeni bir reklam isteği gönderin.
+        if (interstitialAd != null && interstitialAd.IsLoaded())
+        {
+            interstitialAd.Show();
+            // Loads a new ad and starts the next wait.
+            RequestInterstitialAd();
+        }
+    }
+}
