@@ -1,0 +1,39 @@
+using GoogleMobileAds.Api;
+using UnityEngine;
+using Xunit;
+
+public class ReklamTests
+{
+    StringWriter output = new();
+
+    public ReklamTests()
+    {
+        Console.SetOut(output);
+        MonoBehaviour.Routines.Clear();
+    }
+
+    int Shown() => output.ToString().Split("Interstitial shown").Length - 1;
+
+    [Theory]
+    [InlineData(false, 1)]
+    [InlineData(true, 0)]
+    public void ReklamGosterShowsTheLoadedAd(bool noFill, int shown)
+    {
+        InterstitialAd.NoFill = noFill;
+        var reklamlar = MonoBehaviour.Load<Reklamlar>();
+        reklamlar.ReklamGoster();
+        Assert.Contains("MobileAds initialized: YOUR_ADMOB_APP_ID", output.ToString());
+        Assert.Equal(shown, Shown());
+    }
+
+    [Fact]
+    public void TimeReklamShowsAnAdAfterEachWait()
+    {
+        InterstitialAd.NoFill = false;
+        MonoBehaviour.Load<TimeReklam>();
+        MonoBehaviour.Wait();
+        Assert.Contains("90000 s later:", output.ToString());
+        Assert.Equal(1, Shown());
+        Assert.Single(MonoBehaviour.Routines);
+    }
+}
