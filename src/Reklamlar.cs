@@ -16,11 +16,10 @@ public class Reklamlar : MonoBehaviour
     }
     public void ReklamGoster()
     {
-        // Does nothing until the single load from Start completes; showing never triggers another
-        // load here.
         if (this.interstitial.IsLoaded())
         {
             this.interstitial.Show();
+            this.interstitial.LoadAd(new AdRequest.Builder().Build());
         }
     }
     // Update is called once per frame

@@ -15,12 +15,13 @@ public class ReklamTests
     int Shown() => output.ToString().Split("Interstitial shown").Length - 1;
 
     [Theory]
-    [InlineData(false, 1)]
+    [InlineData(false, 2)]
     [InlineData(true, 0)]
-    public void ReklamGosterShowsTheLoadedAd(bool noFill, int shown)
+    public void ReklamGosterShowsAnAdForEachPress(bool noFill, int shown)
     {
         InterstitialAd.NoFill = noFill;
         var reklamlar = MonoBehaviour.Load<Reklamlar>();
+        reklamlar.ReklamGoster();
         reklamlar.ReklamGoster();
         Assert.Contains("MobileAds initialized: YOUR_ADMOB_APP_ID", output.ToString());
         Assert.Equal(shown, Shown());
