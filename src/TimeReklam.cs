@@ -23,9 +23,6 @@ public class TimeReklam : MonoBehaviour
         StartCoroutine(ShowInterstitialAd());
     }
 
-    /// <summary>
-    /// Runs once per load; if no ad is ready after the wait, no further load or wait follows.
-    /// </summary>
     IEnumerator ShowInterstitialAd()
     {
         // 25 saat (90000 saniye) bekle.
@@ -35,8 +32,8 @@ public class TimeReklam : MonoBehaviour
         if (interstitialAd != null && interstitialAd.IsLoaded())
         {
             interstitialAd.Show();
-            // Loads a new ad and starts the next wait.
-            RequestInterstitialAd();
         }
+        // Loads a new ad and starts the next wait.
+        RequestInterstitialAd();
     }
 }

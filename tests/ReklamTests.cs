@@ -27,14 +27,16 @@ public class ReklamTests
         Assert.Equal(shown, Shown());
     }
 
-    [Fact]
-    public void TimeReklamShowsAnAdAfterEachWait()
+    [Theory]
+    [InlineData(false, 1)]
+    [InlineData(true, 0)]
+    public void TimeReklamShowsAnAdAndWaitsAgain(bool noFill, int shown)
     {
-        InterstitialAd.NoFill = false;
+        InterstitialAd.NoFill = noFill;
         MonoBehaviour.Load<TimeReklam>();
         MonoBehaviour.Wait();
         Assert.Contains("90000 s later:", output.ToString());
-        Assert.Equal(1, Shown());
+        Assert.Equal(shown, Shown());
         Assert.Single(MonoBehaviour.Routines);
     }
 }
