@@ -14,6 +14,7 @@ public class TimeReklam : MonoBehaviour
 
     void RequestInterstitialAd()
     {
+        interstitialAd?.Destroy();
         interstitialAd = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
 
         // Geçiş reklamını yükleyin.

@@ -18,6 +18,7 @@ public class InterstitialAd(string adUnitId)
 
     public void LoadAd(AdRequest request) => loaded = !NoFill;
     public bool IsLoaded() => loaded;
+    public void Destroy() => loaded = false;
 
     public void Show()
     {
